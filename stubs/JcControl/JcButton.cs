@@ -55,12 +55,6 @@ namespace JcControl
             base.OnMouseLeave(e);
         }
 
-        protected override void OnEnabledChanged(EventArgs e)
-        {
-            Invalidate();
-            base.OnEnabledChanged(e);
-        }
-
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
