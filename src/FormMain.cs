@@ -173,6 +173,7 @@ namespace iTransferToolkit
             // WaitForExit blocks the UI thread, so the hidden launcher handles no messages until
             // the tool exits and it is shown again.
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
@@ -182,6 +183,7 @@ namespace iTransferToolkit
             Process p = Process.Start("iTransferPhoto.exe");
             this.Hide();
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
@@ -192,6 +194,7 @@ namespace iTransferToolkit
             Process p = Process.Start("iTransferSms.exe");
             this.Hide();
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
@@ -202,6 +205,7 @@ namespace iTransferToolkit
             Process p = Process.Start("iTransferCallList.exe");
             this.Hide();
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
@@ -212,6 +216,7 @@ namespace iTransferToolkit
             Process p = Process.Start("iTransferContact.exe");
             this.Hide();
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
@@ -222,6 +227,7 @@ namespace iTransferToolkit
             Process p = Process.Start("iTransferDisk.exe");
             this.Hide();
             p.WaitForExit();
+            p.Dispose();
             base.Show();
         }
         #endregion
