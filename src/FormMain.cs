@@ -22,7 +22,7 @@ namespace iTransferToolkit
         #region [Form] Event Handler
         private void FormMain_Load(object sender, EventArgs e)
         {
-            _config = configCucu as Config;
+            _config = configCucu;
 
             // A null or empty affiliate buy URL selects the Registration version type; any other
             // value selects Standard.
