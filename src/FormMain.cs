@@ -177,7 +177,7 @@ namespace iTransferToolkit
             base.Show();
         }
         #endregion
-        #region [btnphoto] Event Handler
+        #region [btnPhoto] Event Handler
         private void btnPhoto_Click(object sender, EventArgs e)
         {
             Process p = Process.Start("iTransferPhoto.exe");
@@ -210,7 +210,7 @@ namespace iTransferToolkit
         }
         #endregion
 
-        #region [btnontact] Event Handler
+        #region [btnContact] Event Handler
         private void btnContact_Click(object sender, EventArgs e)
         {
             Process p = Process.Start("iTransferContact.exe");
