@@ -174,7 +174,7 @@ namespace iTransferToolkit
             // the tool exits and it is shown again.
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
         #region [btnPhoto] Event Handler
@@ -184,7 +184,7 @@ namespace iTransferToolkit
             this.Hide();
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
 
@@ -195,7 +195,7 @@ namespace iTransferToolkit
             this.Hide();
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
 
@@ -206,7 +206,7 @@ namespace iTransferToolkit
             this.Hide();
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
 
@@ -217,7 +217,7 @@ namespace iTransferToolkit
             this.Hide();
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
 
@@ -228,7 +228,7 @@ namespace iTransferToolkit
             this.Hide();
             p.WaitForExit();
             p.Dispose();
-            base.Show();
+            this.Show();
         }
         #endregion
 
